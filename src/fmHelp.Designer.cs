@@ -36,6 +36,7 @@ namespace EdgeSync {
 			this.tbHelp.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
 			this.tbHelp.Size = new System.Drawing.Size(460, 290);
 			this.tbHelp.TabIndex = 0;
+			this.tbHelp.TabStop = false;
 			this.tbHelp.Text = "Edge Sync keeps the favorites of Microsoft Edge on this PC (Local) in step with a Remote Sync Data file (Remote) that several PCs share.\r\n\r\nEach start reads both sides and shows what the sync would change: the counts under each tree tell what is renamed, duplicate, modified, deleted, undeleted or added on that side.\r\n\r\nMode: To Local Only carries the remote favorites to this PC, To Remote Only carries this PC's favorites to the remote file, Bidirectional carries each side's newer changes to the other.\r\n\r\nSave writes the changes into Edge and the remote file. Close Edge first.\r\n\r\nUtilities: Copy Remote to Local replaces Edge's favorites with those of the remote file; Copy Local to Remote replaces the remote file with Edge's favorites.\r\n\r\nSettings: the location of the Remote Sync Data file (a shared folder or a synced drive), the default mode, and whether duplicates within each side are fixed.";
 			// 
 			// bnOK
