@@ -29,7 +29,7 @@ namespace EdgeSync {
 		}
 
 		//Edge's favorites store
-		static string LocalPath {
+		internal static string LocalPath {
 			get {
 				return Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "Packages", "Microsoft.MicrosoftEdge_8wekyb3d8bbwe",
 					"AC", "MicrosoftEdge", "User", "Default", "DataStore", "Data", "nouser1", "120712-0049", "DBStore", "spartan.edb");
