@@ -280,9 +280,10 @@ namespace EdgeSync {
 			//remember the current value
 			string nv, ov = Properties.Settings.Default.RemoteDataPath;
 			//Get the new settings
-			fmSettings fm = new fmSettings();
-			if (fm.ShowDialog() == DialogResult.OK) {
-				Properties.Settings.Default.Save();
+			using (fmSettings fm = new fmSettings()) {
+				if (fm.ShowDialog() == DialogResult.OK) {
+					Properties.Settings.Default.Save();
+				}
 			}
 			nv = Properties.Settings.Default.RemoteDataPath;
 			//Refresh the data if changed
@@ -348,34 +349,35 @@ namespace EdgeSync {
 			//Get my current version
 			Version cur = Assembly.GetExecutingAssembly().GetName().Version;
 			Version lat = null;
-			WebClient wc = new WebClient();
-			try { lat = new Version(wc.DownloadString(Properties.Settings.Default.UpdateVersion)); } catch (Exception ex) {
-				MessageBox.Show("Could not check for updates: " + ex.Message,
-					"Error!", MessageBoxButtons.OK, MessageBoxIcon.Error);
-				return;
-			}
-			//Check if no update available
-			if (cur >= lat) {
-				MessageBox.Show("You already have the latest version", "No Update Available", MessageBoxButtons.OK, MessageBoxIcon.Information);
-				return;
-			}
-			//Ask
-			if (MessageBox.Show(String.Format("Your version is {0} and the latest version is {1}\nWould you like to update now?", cur.ToString(), lat.ToString()), "Update is available", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No) {
-				return;
-			}
-			//Get it and install it
-			try {
-				System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
-				string target = System.IO.Path.Combine(System.IO.Path.GetTempPath(),
-					System.IO.Path.GetFileName(Properties.Settings.Default.SetupURL));
-				wc.DownloadFile(Properties.Settings.Default.SetupURL, target);
-				System.Windows.Forms.Cursor.Current = Cursors.Default;
-				Process.Start(target);
-			} catch (Exception ex) {
-				MessageBox.Show("Could not download/install the update: " + ex.Message,
-					"Error!", MessageBoxButtons.OK, MessageBoxIcon.Error);
-			} finally {
-				System.Windows.Forms.Cursor.Current = Cursors.Default;
+			using (WebClient wc = new WebClient()) {
+				try { lat = new Version(wc.DownloadString(Properties.Settings.Default.UpdateVersion)); } catch (Exception ex) {
+					MessageBox.Show("Could not check for updates: " + ex.Message,
+						"Error!", MessageBoxButtons.OK, MessageBoxIcon.Error);
+					return;
+				}
+				//Check if no update available
+				if (cur >= lat) {
+					MessageBox.Show("You already have the latest version", "No Update Available", MessageBoxButtons.OK, MessageBoxIcon.Information);
+					return;
+				}
+				//Ask
+				if (MessageBox.Show(String.Format("Your version is {0} and the latest version is {1}\nWould you like to update now?", cur.ToString(), lat.ToString()), "Update is available", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No) {
+					return;
+				}
+				//Get it and install it
+				try {
+					System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
+					string target = System.IO.Path.Combine(System.IO.Path.GetTempPath(),
+						System.IO.Path.GetFileName(Properties.Settings.Default.SetupURL));
+					wc.DownloadFile(Properties.Settings.Default.SetupURL, target);
+					System.Windows.Forms.Cursor.Current = Cursors.Default;
+					Process.Start(target);
+				} catch (Exception ex) {
+					MessageBox.Show("Could not download/install the update: " + ex.Message,
+						"Error!", MessageBoxButtons.OK, MessageBoxIcon.Error);
+				} finally {
+					System.Windows.Forms.Cursor.Current = Cursors.Default;
+				}
 			}
 		}
 		private void bnSave_Click(object sender, EventArgs e) {
